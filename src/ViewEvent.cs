@@ -1,0 +1,1 @@
+public enum ViewEvent { Sound, Mirrors, CameraChange, ControlChange }
