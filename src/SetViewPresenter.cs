@@ -24,12 +24,10 @@ public class SetViewPresenter : ViewPresenterMono<SetViewPresenter, SetView>
                 ViewComponent.UpdateMirrors(SetManager.Instance.UseMirrors);
                 break;
             case ViewEvent.CameraChange:
-                int camType = (int)o;
-                SetManager.Instance.CameraType = camType;
+                SetManager.Instance.CameraType = (int)o;
                 break;
             case ViewEvent.ControlChange:
-                int coType = (int)o;
-                SetManager.Instance.ControlType = coType;
+                SetManager.Instance.ControlType = (int)o;
                 break;
             default:
                 break;
